@@ -1,0 +1,8 @@
+namespace MyEmbeddedSkin
+{
+    [Telerik.Web.EmbeddedSkin("Input", null, typeof(RadInputControl))]
+    [Telerik.Web.EmbeddedSkin("Input", "Blue", typeof(RadInputControl))]
+    public class RadInputControl
+    {
+    }
+}
